@@ -311,15 +311,15 @@ public class Character : MonoBehaviour
     }
 
     /// <summary>
-    /// delay is counted in milliseconds but time in seconds; each 10 ms step adds 0.01 to elapsed,
-    /// so time 0.5 takes about 50 steps.
+    /// delay and time are both in seconds; each 10 ms step counts 0.01 of them, so time 0.5 takes
+    /// about 50 steps.
     /// </summary>
     private async Task RotateTowards(Vector3 target, float time, float delay, int id, System.Action onComplete = null)
     {
         while (delay > 0 && _rotationTaskId == id)
         {
             await Task.Delay(10);
-            delay -= 10;
+            delay -= 0.01f;
         }
         if (_rotationTaskId != id)
             return;

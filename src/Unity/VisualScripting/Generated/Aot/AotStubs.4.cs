@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// it returns or changes.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The stub takes no arguments and returns nothing, and its locals never leave the method.
