@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
 
 /// <summary>
 /// Runs commands one at a time in the order they were added, each awaited to its end before the
@@ -69,6 +70,9 @@ public class CommandsQueue
     private async void Run()
     {
         _running = true;
+        // Starts on a later tick, so the commands added together with this one (a dialogue option's
+        // actions and the step after them) are all queued before the first one runs.
+        await Task.Yield();
         while (_nextLine < _commands.Count)
         {
             ICommand command = _commands[_nextLine];

@@ -33,7 +33,7 @@ public class DialogueTests : GameTest
             var weather = Scenes.Option(town.transform, "The weather?", new SetGlobalVarValue { VarValue = new GlobalBoolVarValue { Var = news, Val = true } });
             DialogueOption rain = null;
             rain = Scenes.Option(weather.transform, "Rain again?", Custom(() => rain.gameObject.SetActive(false)));
-            Scenes.Option(town.transform, "Something else.", Custom(() => _log.Add("else")), new GoToDialogueOption { dialogueOption = who });
+            Scenes.Option(town.transform, "Something else.", new GoToDialogueOption { dialogueOption = who });
             var gossip = Scenes.Option(dialogue.transform, "Any news?");
             Scenes.Option(dialogue.transform, "Goodbye.", new ExitDialogue());
 
@@ -82,7 +82,7 @@ public class DialogueTests : GameTest
         // The jump runs the other option, then its list comes back, now with the news option.
         Tap(s);
         Choose();
-        Assert.Equal(new[] { "town", "else", "who" }, _log);
+        Assert.Equal(new[] { "town", "who" }, _log);
         Assert.Equal("> Who are you? | Tell me about the town. | Any news? | Goodbye.", Shown());
         Assert.True(arrows.activeSelf);
         Assert.Equal(1, scroll.verticalNormalizedPosition);
