@@ -34,6 +34,14 @@ namespace UnityEngine.PlayerLoop
         static readonly Stopwatch _clock = Stopwatch.StartNew();
         static double _nextFrameAt;
 
+        static Engine()
+        {
+            // The frame loop holds its thread while it waits for the next frame; the scripts'
+            // Task.Delay timers need pool threads of their own to come back on time.
+            ThreadPool.GetMinThreads(out var workers, out var completionPorts);
+            ThreadPool.SetMinThreads(Math.Max(workers, 8), completionPorts);
+        }
+
         /// <summary>Registers a scene as the code that builds its objects; LoadScene runs it.</summary>
         public static void AddScene(string name, Action build) => _scenes[name] = build;
 
@@ -74,12 +82,12 @@ namespace UnityEngine.PlayerLoop
         /// </summary>
         public static void Frame()
         {
+            // A late frame is not made up for by rushing the next ones, so frame time never runs
+            // ahead of real time.
             var now = _clock.Elapsed.TotalSeconds;
             if (_nextFrameAt > now)
                 Thread.Sleep(TimeSpan.FromSeconds(_nextFrameAt - now));
-            else if (now - _nextFrameAt > 0.25)
-                _nextFrameAt = now;
-            _nextFrameAt += FrameTime;
+            _nextFrameAt = Math.Max(now, _nextFrameAt) + FrameTime;
 
             SynchronizationContext.SetSynchronizationContext(_context);
             Time.deltaTime = FrameTime * Time.timeScale;
