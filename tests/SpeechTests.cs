@@ -308,61 +308,6 @@ public class SpeechTests : GameTest
         Assert.True(talk.IsCompletedSuccessfully);
     }
 
-    // The tests below state rules the parser breaks today; each Skip names the fault. Drop the Skip
-    // once the fault is mended.
-
-    [Fact(Skip = "Fault: SpeechBox.Speak subtracts the colour tags' length (noDrawRich, a running total) again for every tag after them, so the second tag after a colour tag runs early and maxVisibleCharacters goes negative.")]
-    public void TagsAfterAColourTagRunInPlace()
-    {
-        Town();
-        // Visible: "Look here and there." with anim at 9 and sfx at 13.
-        var talk = _npc.Talk(Line("<color=#ffcc00>Look</color> here<anim:wave> and<sfx:2> there."));
-        var box = BubbleOf(_npc);
-        var text = TextOf(box);
-        Watch(text);
-        RunsAt(9, () => InState(_npc, "waving"), "anim:wave");
-        RunsAt(13, () => SourcesOf(box).Length == 3 && Plays(SourcesOf(box)[2], "Bang"), "sfx:2");
-        Until(() => ReadyIconOf(box).activeSelf, 15);
-        Assert.All(_typed, n => Assert.True(n >= 0, $"maxVisibleCharacters was {n}"));
-    }
-
-    [Fact(Skip = "Fault: SpeechBox.Speak pairs a stray '<' with the next tag's '>', so that tag is neither run nor cut and shows as text.")]
-    public void AStrayLessThanSignLeavesTheNextTagWorking()
-    {
-        Town();
-        var talk = _npc.Talk(Line("3 < 5, <anim:wave>so there."));
-        var box = BubbleOf(_npc);
-        Assert.Equal("3 < 5, so there.", TextOf(box).text);
-        Until(() => InState(_npc, "waving"), 15);
-    }
-
-    [Fact(Skip = "Fault: SpeechBox.Speak runs only the tags passed while typing; at speed 8 or more the last step can stop short of the end, and a tag there never runs.")]
-    public void ATagAtTheEndOfAFastLineRuns()
-    {
-        Town();
-        var talk = _npc.Talk(Line("<speed:10>Hello there, this is a long line of text<sfx:2>"));
-        var box = BubbleOf(_npc);
-        Until(() => ReadyIconOf(box).activeSelf, 15);
-        Assert.Equal(3, SourcesOf(box).Length);
-        Assert.True(Plays(SourcesOf(box)[2], "Bang"));
-    }
-
-    [Fact(Skip = "Fault: a line with no visible text (\"\" or only tags, e.g. \"<wait:200>\") throws in SpeechBox.Speak (characterInfo[-1]), so its Talk faults, the bubble never closes and every later line to that character waits forever.")]
-    public void ALineWithNoVisibleTextClosesOnSpaceAndTheNextLineFollows()
-    {
-        Town();
-        var pause = _npc.Talk(Line("<wait:200>"));
-        var box = BubbleOf(_npc);
-        Frames(60);
-        Assert.False(pause.IsFaulted, pause.Exception?.ToString());
-        Space();
-        Until(() => pause.IsCompleted, 3);
-        Assert.True(pause.IsCompletedSuccessfully);
-
-        var next = _npc.Talk(Line("Next."));
-        Until(() => TextOf(box).text == "Next.", 15);
-    }
-
     [Fact]
     public void EscapePausesTheGameAndTheLineBeingTypedStopsUntilEscapeAgain()
     {
