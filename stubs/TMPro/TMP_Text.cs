@@ -8,8 +8,6 @@ namespace TMPro
 {
     public struct TMP_CharacterInfo
     {
-        public char character;
-        public Vector3 bottomLeft;
         public Vector3 bottomRight;
     }
 
@@ -43,12 +41,7 @@ namespace TMPro
                 var info = new TMP_TextInfo { characterCount = parsed.Length, characterInfo = new TMP_CharacterInfo[parsed.Length] };
                 for (int i = 0; i < parsed.Length; i++)
                 {
-                    info.characterInfo[i] = new TMP_CharacterInfo
-                    {
-                        character = parsed[i],
-                        bottomLeft = new Vector3(i * Advance, 0, 0),
-                        bottomRight = new Vector3((i + 1) * Advance, 0, 0)
-                    };
+                    info.characterInfo[i] = new TMP_CharacterInfo { bottomRight = new Vector3((i + 1) * Advance, 0, 0) };
                 }
                 return info;
             }

@@ -8,9 +8,7 @@ namespace Unity.VisualScripting
     [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
     public sealed class InspectorLabelAttribute : Attribute
     {
-        public readonly string text;
-
-        public InspectorLabelAttribute(string text) => this.text = text;
+        public InspectorLabelAttribute(string text) { }
     }
 
     public class StaticFunctionInvoker<TParam0, TResult>

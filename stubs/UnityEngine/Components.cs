@@ -122,21 +122,17 @@ namespace UnityEngine
     {
         int _samples;
         int _frequency;
-        bool _loaded;
 
         public float length => (float)_samples / _frequency;
-
-        public AudioDataLoadState loadState => _loaded ? AudioDataLoadState.Loaded : AudioDataLoadState.Unloaded;
 
         public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
         {
             return new AudioClip { name = name, _samples = lengthSamples, _frequency = frequency };
         }
 
-        public bool LoadAudioData() => _loaded = true;
+        /// <summary>Nothing to load: there is no audio data.</summary>
+        public bool LoadAudioData() => true;
     }
-
-    public enum AudioDataLoadState { Unloaded, Loaded }
 
     /// <summary>Plays without sound: a clip plays for its length, then the source stops by itself.</summary>
     public class AudioSource : Behaviour

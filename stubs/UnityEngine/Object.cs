@@ -26,8 +26,6 @@ namespace UnityEngine
 
         public virtual string name { get => _name; set => _name = value; }
 
-        public int GetInstanceID() => _instanceId;
-
         // A destroyed object compares equal to null, as in Unity.
         static bool IsNull(Object o) => ReferenceEquals(o, null) || o._destroyed;
 
@@ -45,8 +43,6 @@ namespace UnityEngine
         public override bool Equals(object other) => other is Object o ? this == o : other == null && IsNull(this);
 
         public override int GetHashCode() => _instanceId;
-
-        public override string ToString() => name + " (" + GetType().Name + ")";
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Engine.Clone(original, parent);
 
