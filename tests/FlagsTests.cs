@@ -149,7 +149,7 @@ public class FlagsTests : GameTest
         Assert.True(UniqueID.IsUnique(added.ID));
     }
 
-    static void Run(Attemps attemps)
+    void Run(Attemps attemps)
     {
         InteractionUtils.QueueAndRunInteractionAttemps(attemps);
         Until(() => !CommandsQueue.Instance.Executing());

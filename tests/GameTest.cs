@@ -34,27 +34,42 @@ public abstract class GameTest
         Engine.Frame();
     }
 
-    protected static void Frames(int count) => Engine.Frames(count);
+    /// <summary>Called after each frame that the helpers below run, for a test to record state.</summary>
+    protected virtual void AfterFrame()
+    {
+    }
 
-    protected static void Seconds(float seconds) => Engine.Frames((int)Math.Ceiling(seconds / Engine.FrameTime));
+    void Frame()
+    {
+        Engine.Frame();
+        AfterFrame();
+    }
+
+    protected void Frames(int count)
+    {
+        for (int i = 0; i < count; i++)
+            Frame();
+    }
+
+    protected void Seconds(float seconds) => Frames((int)Math.Ceiling(seconds / Engine.FrameTime));
 
     /// <summary>Runs frames until the condition holds; fails after the timeout.</summary>
-    protected static void Until(Func<bool> condition, float seconds = 5)
+    protected void Until(Func<bool> condition, float seconds = 5)
     {
         for (int i = 0; !condition(); i++)
         {
             Assert.True(i * Engine.FrameTime < seconds, "timed out");
-            Engine.Frame();
+            Frame();
         }
     }
 
     /// <summary>Holds the button for one frame.</summary>
-    protected static void Tap(ButtonControl button)
+    protected void Tap(ButtonControl button)
     {
         button.Press();
-        Engine.Frame();
+        Frame();
         button.Release();
-        Engine.Frame();
+        Frame();
     }
 
     static void SetStatic(Type type, string field, object value)

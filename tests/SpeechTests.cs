@@ -18,7 +18,7 @@ public class SpeechTests : GameTest
     Character _npc;
     UIManager _ui;
 
-    /// <summary>The visible count after each frame run through <see cref="Frame"/>.</summary>
+    /// <summary>The visible count after each frame the test runs.</summary>
     readonly List<int> _typed = new List<int>();
     TMP_Text _watched;
 
@@ -84,26 +84,10 @@ public class SpeechTests : GameTest
         _typed.Add(text.maxVisibleCharacters);
     }
 
-    void Frame()
+    protected override void AfterFrame()
     {
-        Engine.Frame();
         if (_watched != null)
             _typed.Add(_watched.maxVisibleCharacters);
-    }
-
-    void RunFrames(int count)
-    {
-        for (int i = 0; i < count; i++)
-            Frame();
-    }
-
-    void RunUntil(Func<bool> condition, float seconds = 15)
-    {
-        for (int i = 0; !condition(); i++)
-        {
-            Assert.True(i * Engine.FrameTime < seconds, "timed out");
-            Frame();
-        }
     }
 
     /// <summary>
@@ -117,7 +101,7 @@ public class SpeechTests : GameTest
         {
             Assert.True(i * Engine.FrameTime < 15, tag + " never ran");
             before = _watched.maxVisibleCharacters;
-            Frame();
+            Frames(1);
         }
         int after = _watched.maxVisibleCharacters;
         Assert.True(before <= place && place < after, $"{tag} ran between {before} and {after} visible characters, not at {place}");
@@ -154,10 +138,10 @@ public class SpeechTests : GameTest
 
         // The wait holds the typing right after "Hi " for its 300 ms.
         Assert.Equal(3, text.maxVisibleCharacters);
-        RunUntil(() => text.maxVisibleCharacters != 3);
+        Until(() => text.maxVisibleCharacters != 3, 15);
         int held = _typed.Count(n => n == 3) - 1;
         Assert.True(held >= 18, $"the wait held {held} frames");
-        Frame();
+        Frames(1);
         Assert.True(InState(_npc, "talking"));
 
         RunsAt(8, () => InState(_npc, "waving"), "anim:wave");
@@ -169,7 +153,7 @@ public class SpeechTests : GameTest
         Assert.True(effect.isPlaying, "nosay leaves the effect sources alone");
 
         // The whole line, then the ready icon and the idle-in-dialogue pose.
-        RunUntil(() => ReadyIconOf(box).activeSelf);
+        Until(() => ReadyIconOf(box).activeSelf, 15);
         Assert.Equal(38, text.maxVisibleCharacters);
         Assert.True(InState(_npc, "dialogueIdle"));
 
@@ -181,7 +165,7 @@ public class SpeechTests : GameTest
         Assert.All(fast, s => Assert.Equal(2, s.b - s.a));
 
         // Without Space the line stays up.
-        RunFrames(90);
+        Frames(90);
         Assert.False(talk.IsCompleted);
         Assert.True(box.gameObject.activeSelf);
         Assert.True(ReadyIconOf(box).activeSelf);
@@ -189,11 +173,11 @@ public class SpeechTests : GameTest
 
         // Space closes it: the bubble hides, its effects stop, the speaker goes idle, Talk ends.
         Space();
-        RunUntil(() => !box.gameObject.activeSelf, 3);
+        Until(() => !box.gameObject.activeSelf, 3);
         Assert.True(talk.IsCompletedSuccessfully);
         Assert.False(effect.isPlaying);
         Assert.Equal("", text.text);
-        Frame();
+        Frames(1);
         Assert.True(InState(_npc, "idle"));
     }
 
