@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 
 /// <summary>
 /// Runs commands one at a time in the order they were added, each awaited to its end before the
-/// next starts. The lines of a run are the commands added since the queue was last idle.
+/// next starts. The lines of a run are the commands added since the queue was last idle or cleared.
 /// </summary>
 public class CommandsQueue
 {
@@ -51,11 +51,12 @@ public class CommandsQueue
 
     /// <summary>
     /// Drops the commands not yet started and any pending branch; the running command finishes,
-    /// and commands added after this run next.
+    /// and commands added after this run next, counted from line 0.
     /// </summary>
     public void ClearAll()
     {
-        _commands.RemoveRange(_nextLine, _commands.Count - _nextLine);
+        _commands.Clear();
+        _nextLine = 0;
         _conditional = null;
     }
 

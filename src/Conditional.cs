@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// A branch of the queue's current run: the true or false pair is taken according to condition.
-/// Lines count the commands added since the queue was last idle, from 0.
+/// Lines count the commands added since the queue was last idle or cleared, from 0.
 /// </summary>
 [Serializable]
 public class Conditional

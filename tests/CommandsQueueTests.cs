@@ -53,18 +53,22 @@ public class CommandsQueueTests : GameTest
         Assert.Equal(new[] { "start", "loop", "jumped" }, _log);
         Assert.True(storm.GetValue());
 
-        // Clearing from a running command drops what is pending; what it adds afterwards runs.
+        // Clearing from a running command drops what is pending; what it adds afterwards runs,
+        // its lines counted from the clear.
         _log.Clear();
         queue.AddCommandAndRun(Log("a"));
         queue.AddCommandAndRun(Custom(() =>
         {
             queue.ClearAll();
             queue.AddCommandAndRun(Log("after"));
+            queue.AddCommandAndRun(Check(storm, true, Conditional.NextAction.goToLine, 3, Conditional.NextAction.stop));
+            queue.AddCommandAndRun(Log("skipped"));
+            queue.AddCommandAndRun(Log("landed"));
         }));
         queue.AddCommandAndRun(Log("dropped"));
         queue.AddCommandAndRun(new WaitForTime { time = 5000 });
         Until(() => !queue.Executing());
-        Assert.Equal(new[] { "a", "after" }, _log);
+        Assert.Equal(new[] { "a", "after", "landed" }, _log);
     }
 
     CallbackCommand Log(string entry) => new CallbackCommand(() => _log.Add(entry));
