@@ -200,7 +200,7 @@ public class SpeechBox : MonoBehaviour
                 {
                     // Position in visible characters; for "Hi <wait:500>there", wait runs after 2
                     // characters.
-                    prevCommandsCharCount += commandStart - charCount - noDrawRich;
+                    prevCommandsCharCount = resultText.Length + commandStart - charCount - noDrawRich;
                     // A recognised tag is cut out of resultText; only the text before it is kept.
                     resultText += text.Substring(charCount, commandStart - charCount);
                     charCount = prevIndex;

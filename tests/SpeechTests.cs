@@ -290,6 +290,19 @@ public class SpeechTests : GameTest
         Space();
         Until(() => talk.IsCompleted, 3);
         Assert.True(talk.IsCompletedSuccessfully);
+
+        // Tags after a colour tag run at their places in the visible text "Be careful out there,
+        // my friend.": wait 15, wait 22, anim 25.
+        talk = _npc.Talk(Line("<color=#ffcc00>Be careful</color> out <wait:600>there, <wait:600>my <anim:wave>friend."));
+        Watch(text);
+        RunsAt(25, () => InState(_npc, "waving"), "anim:wave");
+        Until(() => ReadyIconOf(box).activeSelf, 15);
+        Assert.True(_typed.Count(n => n == 15) >= 30, "the first wait held at \"Be careful out \"");
+        Assert.True(_typed.Count(n => n == 22) >= 30, "the second wait held at \"Be careful out there, \"");
+        Assert.DoesNotContain(_typed, n => n < 0);
+        Space();
+        Until(() => talk.IsCompleted, 3);
+        Assert.True(talk.IsCompletedSuccessfully);
     }
 
     [Fact]
