@@ -78,13 +78,13 @@ public class Character : MonoBehaviour
 
         MainCharacter = this;
 
+        if (_audioSource == null)
+            _audioSource = GetComponent<AudioSource>();
+
         // A null previous scene means this is the first scene loaded, so the character keeps its
         // placed position.
         if (CommingFrom.PreviousSceneName == null)
             yield break;
-
-        if (_audioSource == null)
-            _audioSource = GetComponent<AudioSource>();
 
         // Waits for the spawn point to be published, which may happen after this Start runs.
         while (CommingFrom.SpawnPointTransform == null)
@@ -260,8 +260,7 @@ public class Character : MonoBehaviour
 
     public void PlayFootstep()
     {
-        // Assumes _audioSource was assigned in the inspector or in Start; Start only looks it up
-        // after a scene change.
+        // Assumes _audioSource was assigned in the inspector or looked up in Start.
         if (_footstepSounds.Length == 0 || !isPlayerCharacter)
             return;
 

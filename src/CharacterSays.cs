@@ -20,7 +20,7 @@ public class CharacterSays : InteractableAction, ICommand, IPreloadable
 	/// <summary>
 	/// Leaving character unset makes the main character speak.
 	/// </summary>
-	private Character Character => character ?? global::Character.MainCharacter;
+	private Character Character => character != null ? character : global::Character.MainCharacter;
 
 	public override void Skip()
 	{
@@ -29,11 +29,11 @@ public class CharacterSays : InteractableAction, ICommand, IPreloadable
 
 	public override async Task Execute()
 	{
-		await Character?.Talk(new SpeechMessage(message)
+		await (Character?.Talk(new SpeechMessage(message)
 		{
 			sfx = sfx,
 			animationTrigger = animationTrigger
-		}, forceInScreen);
+		}, forceInScreen) ?? Task.CompletedTask);
 	}
 
 	public async Task Preload()

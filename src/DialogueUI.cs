@@ -159,8 +159,9 @@ public class DialogueUI : MonoBehaviour
                 || (Gamepad.current?.buttonSouth.wasPressedThisFrame ?? false))
             {
                 // Indexes _availableOptions directly; ShowOptions must have filled the list before
-                // _showingOptions is read here.
-                _availableOptions[_selectedOptionIndex].Choose();
+                // _showingOptions is read here. An empty list has nothing to choose.
+                if (_availableOptions.Count > 0)
+                    _availableOptions[_selectedOptionIndex].Choose();
             }
             else if (Keyboard.current.wKey.wasPressedThisFrame || (Gamepad.current?.leftStick.up.wasPressedThisFrame ?? false))
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using TMPro;
@@ -198,7 +199,7 @@ public class SpeechBox : MonoBehaviour
                 
                 if (speechCommand != null)
                 {
-                    // Position in visible characters; for "Hi <wait:500>there", wait runs after 2
+                    // Position in visible characters; for "Hi <wait:500>there", wait runs after 3
                     // characters.
                     prevCommandsCharCount = resultText.Length + commandStart - charCount - noDrawRich;
                     // A recognised tag is cut out of resultText; only the text before it is kept.
@@ -229,8 +230,8 @@ public class SpeechBox : MonoBehaviour
 
         int showLength = resultText.Length - noDrawRich;
         // 20 ms per character: a 30-character line takes 600 ms at speed 1.
-        float showTime = showLength * AVERAGE_TIME_PER_CHARACTER_MS;
-        float timeToShow = Math.Max(showTime, MIN_TIME_TO_SHOW_TEXT_MS);
+        float showTime = Math.Max(showLength * AVERAGE_TIME_PER_CHARACTER_MS, MIN_TIME_TO_SHOW_TEXT_MS);
+        float timeToShow = showTime;
 
         while (timeToShow > 0)
         {
@@ -282,9 +283,12 @@ public class SpeechBox : MonoBehaviour
         _textReadyIcon.SetActive(true);
         var t = (_textReadyIcon.transform as RectTransform);
         // Places the ready icon after the last drawn character; this needs textInfo already filled
-        // for the text.
-        var charInfo = _text.textInfo.characterInfo[_text.textInfo.characterCount - 1];
-        t.anchoredPosition = new Vector2(charInfo.bottomRight.x + 30, t.anchoredPosition.y);
+        // for the text. A line with no drawn character leaves the icon where it was.
+        if (_text.textInfo.characterCount > 0)
+        {
+            var charInfo = _text.textInfo.characterInfo[_text.textInfo.characterCount - 1];
+            t.anchoredPosition = new Vector2(charInfo.bottomRight.x + 30, t.anchoredPosition.y);
+        }
         
         // The flag is cleared so the skip that finished typing does not also close the line.
         _skipSpeech = false;
@@ -568,8 +572,8 @@ public class SetSpeedSpeechCommand : ISpeechCommand
             return null;
         }
         
-        // Uses the current culture, so a decimal point may not parse in every locale.
-        if (float.TryParse(command[1], out float speed))
+        // Parsed with the invariant culture, so "0.5" is a half in every locale.
+        if (float.TryParse(command[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float speed))
         {
             return new SetSpeedSpeechCommand()
             {

@@ -101,10 +101,9 @@ public class UIManager : SceneSingleton<UIManager>
     /// </summary>
     public void SkipSpeechFor(Character character)
     {
-        if (DialogueManager.Instance.InActiveDialog)
+        if (DialogueManager.Instance.InActiveDialog && (DialogueManager.Instance.activeDialogue.targetCharacter == character || Character.MainCharacter == character))
         {
-            if (DialogueManager.Instance.activeDialogue.targetCharacter == character || Character.MainCharacter == character)
-                DialogueManager.Instance.SkipSpeechFor(character);
+            DialogueManager.Instance.SkipSpeechFor(character);
             return;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using TMPro;
@@ -179,6 +180,18 @@ public class SpeechTests : GameTest
         Assert.Equal("", text.text);
         Frames(1);
         Assert.True(InState(_npc, "idle"));
+
+        // A CharacterSays whose character is gone is said by the main character.
+        var says = new CharacterSays { character = _npc, sfx = new List<AudioClip>(), message = "Anyone there?" };
+        UnityEngine.Object.Destroy(_npc.gameObject);
+        Frames(1);
+        var said = says.Execute();
+        var own = BubbleOf(_player);
+        Assert.Equal("Anyone there?", TextOf(own).text);
+        Until(() => ReadyIconOf(own).activeSelf, 15);
+        Space();
+        Until(() => said.IsCompleted, 3);
+        Assert.True(said.IsCompletedSuccessfully);
     }
 
     [Fact]
@@ -282,11 +295,10 @@ public class SpeechTests : GameTest
         talk = _npc.Talk(Line("Done<anim:wave><sfx:2>"));
         Assert.Equal("Done", text.text);
         Watch(text);
-        RunsAt(4, () => InState(_npc, "waving"), "anim:wave");
+        RunsAt(4, () => SourcesOf(box).Length == 3 && Plays(SourcesOf(box)[2], "Bang"), "sfx:2");
+        Until(() => InState(_npc, "waving"), 1);
         Until(() => ReadyIconOf(box).activeSelf, 15);
         Assert.Equal(4, text.maxVisibleCharacters);
-        Assert.Equal(3, SourcesOf(box).Length);
-        Assert.True(Plays(SourcesOf(box)[2], "Bang"));
         Space();
         Until(() => talk.IsCompleted, 3);
         Assert.True(talk.IsCompletedSuccessfully);
@@ -300,6 +312,33 @@ public class SpeechTests : GameTest
         Assert.True(_typed.Count(n => n == 15) >= 30, "the first wait held at \"Be careful out \"");
         Assert.True(_typed.Count(n => n == 22) >= 30, "the second wait held at \"Be careful out there, \"");
         Assert.DoesNotContain(_typed, n => n < 0);
+        Space();
+        Until(() => talk.IsCompleted, 3);
+        Assert.True(talk.IsCompletedSuccessfully);
+
+        // A line of tags alone runs them, shows the ready icon and closes on Space.
+        talk = _npc.Talk(Line("<anim:idle><sfx:2>"));
+        Until(() => ReadyIconOf(box).activeSelf, 15);
+        Assert.True(Plays(SourcesOf(box)[2], "Bang"));
+        Space();
+        Until(() => talk.IsCompleted, 3);
+        Assert.True(talk.IsCompletedSuccessfully);
+
+        // A decimal speed reads the same where "." groups thousands: at 0.5 this line is not half
+        // typed after half a second.
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            talk = _npc.Talk(Line("<speed:0.5>Slowly now, very slowly."));
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+        Seconds(0.5f);
+        Assert.InRange(text.maxVisibleCharacters, 1, 16);
+        Until(() => ReadyIconOf(box).activeSelf, 15);
         Space();
         Until(() => talk.IsCompleted, 3);
         Assert.True(talk.IsCompletedSuccessfully);

@@ -10,7 +10,8 @@ public class WalkingTests : GameTest
         Character player = null;
         Scene(() =>
         {
-            player = Scenes.Player(Vector3.zero);
+            // No audio source assigned: Start looks up the player's own, in the first scene too.
+            player = Scenes.Set(Scenes.Player(Vector3.zero), "_audioSource", null);
             Scenes.New("PauseMenu").AddComponent<PauseMenu>();
         });
         Frames(2);
