@@ -187,7 +187,6 @@ public class Character : MonoBehaviour
             
         }
         _characterController.Move((movement * _walkSpeed + velocity) * Time.deltaTime);
-        var flooredMovement = movement.magnitude;
 
         if (InputSystem.GetDevice<Keyboard>().wKey.wasPressedThisFrame || Gamepad.current?.leftStick.up.wasPressedThisFrame == true)
         {

@@ -9,7 +9,7 @@ public class Random_Hue : MonoBehaviour
 		// Each instance draws two independent hue shifts between -255 and 255.
 		float value = Random.Range(-255f, 255f);
 		float value2 = Random.Range(-255f, 255f);
-		((Renderer)rend).material.SetFloat("_Hue", value);
-		((Renderer)rend).material.SetFloat("_Hue2", value2);
+		rend.material.SetFloat("_Hue", value);
+		rend.material.SetFloat("_Hue2", value2);
 	}
 }

@@ -9,7 +9,7 @@ public class Random_Hue_obj : MonoBehaviour
 		// Same two independent -255..255 hue shifts, for a plain MeshRenderer.
 		float value = Random.Range(-255f, 255f);
 		float value2 = Random.Range(-255f, 255f);
-		((Renderer)rend).material.SetFloat("_Hue", value);
-		((Renderer)rend).material.SetFloat("_Hue2", value2);
+		rend.material.SetFloat("_Hue", value);
+		rend.material.SetFloat("_Hue2", value2);
 	}
 }

@@ -8,6 +8,6 @@ public class Random_pelo : MonoBehaviour
 		rend = GetComponent<SkinnedMeshRenderer>();
 		// One colour offset between -1 and 2, drawn once at Start.
 		float value = Random.Range(-1f, 2f);
-		((Renderer)rend).material.SetFloat("_ColorRandom", value);
+		rend.material.SetFloat("_ColorRandom", value);
 	}
 }

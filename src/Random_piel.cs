@@ -8,6 +8,6 @@ public class Random_piel : MonoBehaviour
 		rend = GetComponent<SkinnedMeshRenderer>();
 		// This range is much narrower than Random_pelo's -1 to 2.
 		float value = Random.Range(-0.1f, 0.1f);
-		((Renderer)rend).material.SetFloat("_ColorRandom", value);
+		rend.material.SetFloat("_ColorRandom", value);
 	}
 }

@@ -33,7 +33,7 @@ public class SpeechBox : MonoBehaviour
     /// <summary>
     /// Minimum typing time, so very short lines still animate for 200 ms.
     /// </summary>
-    private const int MIN_TIME_TO_SHOW_TEXT_MS = 0200;
+    private const int MIN_TIME_TO_SHOW_TEXT_MS = 200;
     private const int AVERAGE_TIME_PER_CHARACTER_MS = 20;
     
     private const string COMMAND_START_STR = "<";
@@ -247,7 +247,7 @@ public class SpeechBox : MonoBehaviour
             
             // Reveal grows with elapsed time plus 4 characters; halfway through a 30-character
             // line it shows 4 + 15 = 19.
-            int nextLength = MIN_CHARACTERS_TO_SHOW + (int) Mathf.CeilToInt((showLength * (showTime - timeToShow)) / showTime);
+            int nextLength = MIN_CHARACTERS_TO_SHOW + Mathf.CeilToInt((showLength * (showTime - timeToShow)) / showTime);
             while (queue.Count > 0 && queue.Peek().Item1 < nextLength)
             {
                 // Typing stops exactly at the command position before it runs, so a wait pauses
